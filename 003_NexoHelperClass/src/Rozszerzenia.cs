@@ -83,4 +83,7 @@ public static class Rozszerzenia
         catch { }
         return ret;
     }
+    public static string FromArray<T>(this T[] x) => string.Join(",", x);
+    public static T[] ToArray<T>(this string x) =>
+        x.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(z => (T)Convert.ChangeType(z, typeof(T))).ToArray();
 }

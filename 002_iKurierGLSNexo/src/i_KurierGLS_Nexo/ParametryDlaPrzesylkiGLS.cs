@@ -4,7 +4,6 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using PomocneRad;
 using System.Data.SqlClient;
-using ExtensionMethodsHelperClass;
 
 namespace i_KurierGLS_Nexo
 {
@@ -158,7 +157,7 @@ namespace i_KurierGLS_Nexo
                 // The filter control receives the connection string, not the open connection cn.
                 ctrlFiltrDoWyslania1.ZasilListy(sConStr);
 
-                PomocneDropDownList.ZasilKontrolke(ref radPobranieKategoriaId, cn, "SELECT Id, Nazwa AS kat_Nazwa FROM ModelDanychContainer.KategorieDokumentow", "Id", "Nazwa");
+                PomocneDropDownList.ZasilKontrolke(ref radPobranieKategoriaId, cn, "SELECT Id, Nazwa AS kat_Nazwa FROM ModelDanychContainer.KategorieDokumentow", "Id", "kat_Nazwa");
                 // The value-0 entry is added after the database rows and then selected. It is the
                 // default whenever no saved setting is applied, and the value written when the
                 // user picks "(dowolna)".

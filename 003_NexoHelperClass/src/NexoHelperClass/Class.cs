@@ -1,6 +1,5 @@
 using InsERT;
 using InsERT.Moria.ModelDanych;
-using SubObjects;
 using InsERT.Moria.API;
 using InsERT.Mox.Core;
 using DataAccess = InsERT.Mox.DatabaseAccess;
