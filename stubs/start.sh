@@ -1,6 +1,6 @@
 #!/bin/bash
 # Starts the demo services: MariaDB in its own data folder with the demo company (scripts stubs/SqlServer/sql/*.sql, loaded anew on every start),
-# the SQL Server stand-in on 127.0.0.1:1433 (login sa / Demo123!, databases Nexo_Demo and ModelDanychContainer) and the courier stand-in.
+# the SQL Server stand-in on 127.0.0.1:1433 (login sa / Demo123!, databases Nexo_Demo and ModelDanychContainer), the courier stand-in and the licence-server stand-in (localhost:8090, always refuses).
 # Logs and pid files go to $KURIER_RUN (default /tmp/kurier-run); stubs/stop.sh stops it all.
 set -e
 cd "$(dirname "$0")/.."
@@ -26,4 +26,5 @@ for f in stubs/SqlServer/sql/*.sql; do mariadb --socket="$SOCK" -uroot --default
 
 start_stub SqlServer 1433 "Server=127.0.0.1;Port=${KURIER_MARIADB_PORT:-3306}"
 if ls stubs/GlsWebApi/*.cs > /dev/null 2>&1; then start_stub GlsWebApi 8088; fi
+start_stub LicencjaSerwer 8090
 echo "start.sh: services running (SQL Server stand-in 127.0.0.1:1433, sa / Demo123!)"
