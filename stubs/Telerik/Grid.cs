@@ -175,19 +175,20 @@ namespace Telerik.WinControls.UI
     public class GridViewComboBoxColumn : GridViewDataColumn
     {
         object dataSource;
-        string valueMember, displayMember;
+        string displayMember;
         public object DataSource { get => dataSource; set { dataSource = value; Apply(); } }
-        public string ValueMember { get => valueMember; set { valueMember = value; Apply(); } }
         public string DisplayMember { get => displayMember; set { displayMember = value; Apply(); } }
         internal override DataGridViewColumn CreateNative(bool newRow) => new DataGridViewComboBoxColumn { DisplayStyleForCurrentCellOnly = true };
 
         internal override void ApplyNative(DataGridViewColumn n)
         {
+            // Mono's combo cell neither takes a DataSource set on a column that has rows nor maps values through it: the list goes in as Items, the display member's texts (an open combo editor is closed first, Mono's Items sync fails on it).
             var c = (DataGridViewComboBoxColumn)n;
-            c.DisplayMember = c.ValueMember = null;
-            c.DataSource = dataSource;
-            c.DisplayMember = displayMember;
-            c.ValueMember = valueMember ?? displayMember;
+            if (c.DataGridView?.EditingControl is ComboBox) c.DataGridView.EndEdit();
+            c.Items.Clear();
+            if (dataSource == null) return;
+            var pd = ListBindingHelper.GetListItemProperties(dataSource).Find(displayMember ?? "", true);
+            foreach (var item in (System.Collections.IEnumerable)ListBindingHelper.GetList(dataSource)) c.Items.Add(Convert.ToString(pd == null ? item : pd.GetValue(item)));
         }
     }
 
