@@ -55,7 +55,7 @@ public class CourierServiceTests
         p.Paczki.Add(new _DanePaczkiGLS("", "paczka B", 1m));
 
         var wysylka = Task.Run(() => p.Wyslij(ConStr));
-        Assert.True(wysylka.Wait(120000) && wysylka.Result);
+        Assert.True(wysylka.Wait(60000) && wysylka.Result);
 
         long id = p._id_przesylki;
         var numery = Zalogowany().PobierzDanePrzesylki(id).parcels.Select(x => x.number).ToArray();

@@ -97,9 +97,10 @@ namespace Telerik.WinControls.UI
         public ToggleState ToggleState => CheckState == CheckState.Checked ? ToggleState.On : CheckState == CheckState.Indeterminate ? ToggleState.Indeterminate : ToggleState.Off;
         public event StateChangedEventHandler ToggleStateChanged;
 
-        protected override void OnCheckStateChanged(EventArgs e)
+        // Mono raises only CheckedChanged when Checked is set from code, so the event follows it.
+        protected override void OnCheckedChanged(EventArgs e)
         {
-            base.OnCheckStateChanged(e);
+            base.OnCheckedChanged(e);
             ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(ToggleState));
         }
 

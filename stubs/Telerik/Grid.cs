@@ -390,6 +390,7 @@ namespace Telerik.WinControls.UI
                 if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && main.Columns[e.ColumnIndex] is DataGridViewButtonColumn)
                     CommandCellClick?.Invoke(this, Args(main, e.RowIndex, e.ColumnIndex));
             };
+            main.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) CellDoubleClick?.Invoke(this, Args(main, e.RowIndex, e.ColumnIndex)); };
             main.ColumnWidthChanged += (s, e) => SyncStrips();
             main.RowHeadersWidthChanged += (s, e) => SyncStrips();
             main.Scroll += (s, e) => SyncStrips();
@@ -427,6 +428,7 @@ namespace Telerik.WinControls.UI
         public event GridViewCellCancelEventHandler CellBeginEdit;
         public event GridViewCellEventHandler CellEndEdit;
         public event GridViewCellEventHandler CellClick;
+        public event GridViewCellEventHandler CellDoubleClick;
         public event GridViewCellEventHandler CellValueChanged;
         public event GridViewRowCancelEventHandler UserAddingRow;
         public event GridViewRowEventHandler UserAddedRow;
