@@ -157,6 +157,17 @@ namespace i_KurierGLS_Nexo.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string GV_DoWyslania_Ustawienia {
+            get {
+                return ((string)(this["GV_DoWyslania_Ustawienia"]));
+            }
+            set {
+                this["GV_DoWyslania_Ustawienia"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string ParametryPaczki {
             get {
                 return ((string)(this["ParametryPaczki"]));
@@ -280,6 +291,14 @@ namespace i_KurierGLS_Nexo.Properties {
         public string GV_Klienci_Default {
             get {
                 return ((string)(this["GV_Klienci_Default"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string GV_DoWyslania_Default {
+            get {
+                return ((string)(this["GV_DoWyslania_Default"]));
             }
         }
 
