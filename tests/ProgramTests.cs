@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DlaNexo;
+using i_KurierGLS;
+using i_KurierGLS_Nexo;
+using i_KurierGLS_Nexo.Properties;
+using PomocneGLS;
+using Telerik.WinControls.UI;
+using Xunit;
+
+public class ProgramTests
+{
+    const string Demo = "Data Source=localhost,1433;Initial Catalog=Nexo_Demo;User ID=sa;Password=Demo123!";
+
+    /// <summary>
+    /// Runs the action; every modal window it opens goes to obsluz (WysylkaGLS gets its OK clicked once),
+    /// and message boxes are closed, giving "caption: text".
+    /// </summary>
+    static List<string> Okna(Action akcja)
+    {
+        var okna = new List<string>();
+        var klikniete = new HashSet<Form>();
+        using (var t = new Timer { Interval = 50 })
+        {
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    if (f is WysylkaGLS && klikniete.Add(f)) { f.BeginInvoke((Action)((Button)f.AcceptButton).PerformClick); continue; }
+                    var tekst = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f);
+                    okna.Add(f.Text + ": " + tekst);
+                    f.Close();
+                }
+            };
+            t.Start();
+            akcja();
+        }
+        return okna;
+    }
+
+    static object Wywolaj(object o, string metoda, params object[] a) =>
+        o.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, a);
+
+    static T Pole<T>(object o, string nazwa) => (T)o.GetType().GetField(nazwa, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+    static object Sql(string sql)
+    {
+        using (var cn = new SqlConnection(Demo))
+        using (var cmd = new SqlCommand(sql, cn))
+        {
+            cn.Open();
+            return cmd.ExecuteScalar();
+        }
+    }
+
+    [Fact]
+    public void Parametry_zapisuja_trzy_opcje_i_pokazuja_je_znowu()
+    {
+        foreach (bool v in new[] { true, false })
+        {
+            using (var p = new Parametry("", false))
+            {
+                p.Show();
+                Pole<RadCheckBox>(p, "radCBAutoStart").Checked = v;
+                Pole<RadCheckBox>(p, "radCBSzybkaObsluga").Checked = v;
+                Pole<RadRadioButton>(p, v ? "radRBDBClickWysylka" : "radRBDBClickBrak").IsChecked = true;
+                Pole<RadButton>(p, "radZapisz").PerformClick();
+                Assert.False(p.Visible);
+            }
+            Settings.Default.Reload();
+            Assert.Equal(new[] { v, v, v }, new[] { Settings.Default.AutoStart, Settings.Default.CzySzybkaObsluga, Settings.Default.DoWysylki_DBClick_Wyslij });
+            using (var p = new Parametry("", false))
+            {
+                Assert.Equal(v, Pole<RadCheckBox>(p, "radCBAutoStart").Checked);
+                Assert.Equal(v, Pole<RadCheckBox>(p, "radCBSzybkaObsluga").Checked);
+                Assert.Equal(!v, Pole<RadRadioButton>(p, "radRBDBClickBrak").IsChecked);
+            }
+        }
+    }
+
+    [Fact]
+    public void Polaczenie_z_okna_uruchamia_sfere_i_loguje_operatora_z_listy()
+    {
+        foreach (var (haslo, zalogowany) in new[] { ("jkowalski1", true), ("zle", false) })
+        {
+            using (var d = new ParametryPolaczeniaNexo(Demo, ""))
+            {
+                Pole<RadTextBox>(d, "radSerwer").Text = "127.0.0.1,1433";
+                var u = Pole<RadDropDownList>(d, "radUzytkownik");
+                u.SelectedIndex = u.Items.IndexOf("Jan Kowalski");
+                Pole<RadTextBox>(d, "radHaslo").Text = haslo;
+                Settings.Default.StringPolaczenia = d.Get_Connection;
+                Settings.Default.LogonUser = d.Get_User;
+            }
+            Assert.Equal("2|Jan Kowalski|" + haslo, Settings.Default.LogonUser);
+            using (var g = new Glowny())
+            {
+                Assert.StartsWith("SprawdzDB(): Błąd:Brak skryptu i-KurierGLS.bin", Assert.Single(Okna(() => Wywolaj(g, "UruchomSubiekt"))));
+                Assert.Equal(zalogowany, Pole<bool>(g, "_isConnected"));
+                Assert.Equal("Serwer: 127.0.0.1,1433, Baza: Nexo_Demo, Użytkownik: Jan Kowalski", Pole<RadLabelElement>(g, "radLabelStatus").Text);
+                Wywolaj(g, "Wyloguj");
+                Assert.False(NexoHelperClass.Core.NexoHelperClass.CzySferaUruchomiona());
+            }
+        }
+    }
+
+    [Fact]
+    public void Licencja_odrzucona_dla_klucza_demo_i_wczytanej_linii()
+    {
+        Settings.Default.StringPolaczenia = Demo;
+        Settings.Default.LogonUser = "1|Administrator|szef1";
+        Settings.Default.Licencja = "5261040828|Demo|Demo Handel|i-KurierGLSNexo|1.0";
+        string nip = (string)Sql("SELECT NIP FROM ModelDanychContainer.Podmioty WHERE __MdmDiscriminator__ = 'PodmiotMojaFirma'");
+        try
+        {
+            foreach (bool demo in new[] { false, true })
+            {
+                if (demo) Sql("UPDATE ModelDanychContainer.Podmioty SET NIP = '1234567890' WHERE __MdmDiscriminator__ = 'PodmiotMojaFirma'");
+                using (var g = new Glowny())
+                {
+                    var okna = Okna(() => Wywolaj(g, "Loguj"));
+                    Assert.Equal("Sprawdzanie licencji: Licencja nie jest poprawna dla tego podmiotu.\nZgłoś się do swojego dystrybutora.\n", okna.Last());
+                    Assert.Equal(demo, Settings.Default.CzyDemo);
+                    Assert.False(Pole<bool>(g, "_isConnected"));
+                    Assert.False(NexoHelperClass.Core.NexoHelperClass.CzySferaUruchomiona());
+                    Assert.Equal("Brak połączenia", Pole<RadLabelElement>(g, "radLabelStatus").Text);
+                }
+            }
+        }
+        finally
+        {
+            Sql("UPDATE ModelDanychContainer.Podmioty SET NIP = '" + nip + "' WHERE __MdmDiscriminator__ = 'PodmiotMojaFirma'");
+        }
+    }
+
+    [Fact]
+    public void Klienci_z_procedury_a_wyslanie_zaznaczonego_zapisuje_powiazanie()
+    {
+        Settings.Default.StringPolaczenia = Demo;
+        Settings.Default.CzyDemo = false;
+        Settings.Default.ParametryPaczki = new ParametryPrzesylkiGLS { nazwaNazwaPelnaO = true, telefonPodst = true, emailPrac = true, osobaPrac = true }.ToString();
+        i_KurierGLS.Properties.Settings.Default.Paczki_AutoDodawanie_Checked_GLS = true;
+        i_KurierGLS.Properties.Settings.Default.Uslugi_COD_Checked_GLS = false;
+        using (var f = new Form { Width = 900, Height = 650 })
+        {
+            var c = new ctrlKlienci { Dock = DockStyle.Fill, sConStr = Demo, id_usera = 1 };
+            f.Controls.Add(c);
+            f.Show();
+            Assert.Empty(Okna(c.ZasilGrida));
+            var grid = Pole<RadGridView>(c, "gvDane");
+            var nazwy = Enumerable.Range(0, grid.RowCount).Select(i => (string)grid.Rows[i].Cells["Nazwa"].Value).ToList();
+            Assert.Equal(Convert.ToInt32(Sql("SELECT COUNT(*) FROM ModelDanychContainer.Podmioty WHERE __MdmDiscriminator__ <> 'PodmiotMojaFirma'")), nazwy.Count);
+            Assert.Contains("Sklep Górski", nazwy);
+
+            foreach (int i in Enumerable.Range(0, grid.RowCount)) grid.Rows[i].IsSelected = nazwy[i] == "Sklep Górski";
+            long przed = Convert.ToInt64(Sql("SELECT IFNULL(MAX(ConsignID), 0) FROM __GLS_Przesylki_Powiazania"));
+            var okna = Okna(() => Pole<RadMenuItem>(c, "radMenuItemWyslij").PerformClick());
+            Assert.DoesNotContain(okna, o => o.StartsWith("cmd_GLS_Wyslij") || o.StartsWith("Pytanie"));
+            long id = Convert.ToInt64(Sql("SELECT MAX(ConsignID) FROM __GLS_Przesylki_Powiazania WHERE id_kh = 3"));
+            Assert.True(id > przed);
+            Assert.StartsWith("Sklep Górski Zofia Gąsienica|", (string)Sql("SELECT reciver FROM __GLS_Przesylki WHERE ConsignID = " + id));
+        }
+    }
+}
