@@ -17,6 +17,7 @@ if [ -f stubs/start.sh ]; then
     bash stubs/start.sh || exit 1
 fi
 
+export XDG_DATA_HOME=$(mktemp -d) XDG_CONFIG_HOME=$(mktemp -d)
 export PATH=$PWD/stubs/bin:$PATH LANG=pl_PL.UTF-8 MONO_IOMAP=all KURIER_OUT=${KURIER_OUT:-/tmp/kurier-out}
 log=$(mktemp)
 xvfb-run -a mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
