@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.Drawing.Printing;
 
 namespace i_KurierGLS.Properties
@@ -7,6 +8,12 @@ namespace i_KurierGLS.Properties
     /// </summary>
     internal sealed partial class Settings
     {
+        public Settings()
+        {
+            // Mono saves a setting that was never read or set as empty text: touch each one before saving.
+            SettingsSaving += (s, e) => { foreach (SettingsProperty p in Properties) this[p.Name] = this[p.Name]; };
+        }
+
         public PrinterSettings DomyslnaDrukarkaEtykiet
         {
             get { return DomyslnaDrukarkaEtykietXML.ToPrinterSettings(); }
