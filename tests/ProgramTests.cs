@@ -47,11 +47,12 @@ public class ProgramTests
 
     static T Pole<T>(object o, string nazwa) => (T)o.GetType().GetField(nazwa, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
-    static object Sql(string sql)
+    static object Sql(string sql, params object[] values)
     {
         using (var cn = new SqlConnection(Demo))
         using (var cmd = new SqlCommand(sql, cn))
         {
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
             cn.Open();
             return cmd.ExecuteScalar();
         }
@@ -133,7 +134,7 @@ public class ProgramTests
         }
         finally
         {
-            Sql("UPDATE ModelDanychContainer.Podmioty SET NIP = '" + nip + "' WHERE __MdmDiscriminator__ = 'PodmiotMojaFirma'");
+            Sql("UPDATE ModelDanychContainer.Podmioty SET NIP = @p0 WHERE __MdmDiscriminator__ = 'PodmiotMojaFirma'", nip);
         }
     }
 
@@ -162,7 +163,7 @@ public class ProgramTests
             Assert.DoesNotContain(okna, o => o.StartsWith("cmd_GLS_Wyslij") || o.StartsWith("Pytanie"));
             long id = Convert.ToInt64(Sql("SELECT MAX(ConsignID) FROM __GLS_Przesylki_Powiazania WHERE id_kh = 3"));
             Assert.True(id > przed);
-            Assert.StartsWith("Sklep Górski Zofia Gąsienica|", (string)Sql("SELECT reciver FROM __GLS_Przesylki WHERE ConsignID = " + id));
+            Assert.StartsWith("Sklep Górski Zofia Gąsienica|", (string)Sql("SELECT reciver FROM __GLS_Przesylki WHERE ConsignID = @p0", id));
         }
     }
 }
