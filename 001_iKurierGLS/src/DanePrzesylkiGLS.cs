@@ -437,6 +437,11 @@ namespace i_KurierGLS
                         {
                             LNrListu.Add(paczka.number);
 
+                            if (iNrPaczki == 1)
+                            {
+                                _NrListu = paczka.number;
+                            }
+
                             DB_GLS.ZapiszPaczke(sConStr, id.id, iNrPaczki, paczka.number, Convert.ToDecimal(paczka.weight.Replace(".", ",")), paczka.reference, true);
                             iNrPaczki++;
 

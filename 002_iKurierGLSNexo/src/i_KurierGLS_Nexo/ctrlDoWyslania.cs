@@ -143,7 +143,7 @@ namespace i_KurierGLS_Nexo
                             {
                                 DB_GLS.ZapiszPowiazanie(sConStr, f.wysylka._id_przesylki, Convert.ToInt32(r.Cells["Podmiot_Id"].Value), id_dok, true);
                                 AkcjeWysylka.WykonajAkcje(sConStr, id_dok, Convert.ToString(r.Cells["Typ"].Value),
-                                    Wartosc("SELECT number FROM __GLS_Paczki WHERE ConsignID=@id AND lp_paczki=1", f.wysylka._id_przesylki), id_usera, p);
+                                    f.wysylka._NrListu, id_usera, p);
                             }
                             else
                             {
