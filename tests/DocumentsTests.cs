@@ -53,7 +53,7 @@ public class DocumentsTests
     [Fact]
     public void ParametryDlaPrzesylki_SavesChoices_AndLoadsThemBack()
     {
-        Ustawienia.Default.ParametryPaczki = "";
+        Ustawienia.Default.ParametryPaczki = (string)Ustawienia.Default.Properties["ParametryPaczki"].DefaultValue;
         var f = new ParametryDlaPrzesylkiGLS(ConStr, true);
         Assert.True(Pole<RadRadioButton>(f, "radPobranieKwotaPobrania").IsChecked && Pole<RadRadioButton>(f, "radKPPobierzKwotaPobrania").IsChecked);
         Pole<RadRadioButton>(f, "radSymbolO").IsChecked = true;

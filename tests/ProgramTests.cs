@@ -8,7 +8,6 @@ using DlaNexo;
 using i_KurierGLS;
 using i_KurierGLS_Nexo;
 using i_KurierGLS_Nexo.Properties;
-using PomocneGLS;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -143,7 +142,7 @@ public class ProgramTests
     {
         Settings.Default.StringPolaczenia = Demo;
         Settings.Default.CzyDemo = false;
-        Settings.Default.ParametryPaczki = new ParametryPrzesylkiGLS { nazwaNazwaPelnaO = true, telefonPodst = true, emailPrac = true, osobaPrac = true }.ToString();
+        Settings.Default.ParametryPaczki = (string)Settings.Default.Properties["ParametryPaczki"].DefaultValue;
         i_KurierGLS.Properties.Settings.Default.Paczki_AutoDodawanie_Checked_GLS = true;
         i_KurierGLS.Properties.Settings.Default.Uslugi_COD_Checked_GLS = false;
         using (var f = new Form { Width = 900, Height = 650 })
@@ -163,7 +162,28 @@ public class ProgramTests
             Assert.DoesNotContain(okna, o => o.StartsWith("cmd_GLS_Wyslij") || o.StartsWith("Pytanie"));
             long id = Convert.ToInt64(Sql("SELECT MAX(ConsignID) FROM __GLS_Przesylki_Powiazania WHERE id_kh = 3"));
             Assert.True(id > przed);
-            Assert.StartsWith("Sklep Górski Zofia Gąsienica|", (string)Sql("SELECT reciver FROM __GLS_Przesylki WHERE ConsignID = @p0", id));
+            Assert.StartsWith("Sklep Górski|", (string)Sql("SELECT reciver FROM __GLS_Przesylki WHERE ConsignID = @p0", id));
         }
+    }
+
+    [Fact]
+    public void Ustawienia_Domyslne_przywracaja_uklad_kolumn_na_obu_zakladkach()
+    {
+        Settings.Default.StringPolaczenia = Demo;
+        foreach (var c in new UserControl[] { new ctrlKlienci { sConStr = Demo, id_usera = 1 }, new ctrlDoWyslania { sConStr = Demo, id_usera = 1 } })
+            using (var f = new Form { Width = 900, Height = 650 })
+            {
+                c.Dock = DockStyle.Fill;
+                f.Controls.Add(c);
+                f.Show();
+                c.GetType().GetMethod("ZasilGrida").Invoke(c, null);
+                var grid = Pole<RadGridView>(c, "gvDane");
+                string uklad = PomocneRad.PomocneGridView.DajUstawieniaGrida(ref grid);
+                grid.Columns[3].Width += 150;
+                grid.Columns.Move(3, 0);
+                grid.Columns[5].IsVisible = false;
+                Pole<RadMenuItem>(c, "radMenuItemUstawieniaDomyslne").PerformClick();
+                Assert.Equal(uklad, PomocneRad.PomocneGridView.DajUstawieniaGrida(ref grid));
+            }
     }
 }

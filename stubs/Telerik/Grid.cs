@@ -88,7 +88,13 @@ namespace Telerik.WinControls.UI
         internal void SetWidth()
         {
             if (Main == null) return;
-            if (Main.DataGridView.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill) Main.FillWeight = Math.Max(1, width);
+            if (Main.DataGridView.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill)
+            {
+                // Mono spreads the fill columns again only when a column's size mode changes, not on a new weight.
+                Main.FillWeight = Math.Max(1, width);
+                Main.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                Main.AutoSizeMode = DataGridViewAutoSizeColumnMode.NotSet;
+            }
             else Main.Width = Math.Max(Main.MinimumWidth, width);
         }
 
