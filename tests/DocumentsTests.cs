@@ -108,6 +108,19 @@ public class DocumentsTests
     }
 
     [Fact]
+    public void FiltrWiersza_UkrywaNiepasujacyBiezacyWiersz()
+    {
+        BezFiltra();
+        var d = Lista();
+        var grid = Pole<RadGridView>(d, "gvDane");
+        Pole<RadCheckBox>(d, "radCBFiltr").Checked = true;
+        var natywne = grid.Controls.OfType<DataGridView>().ToList(); // the rows, the new row, the filter row
+        int numer = grid.Columns["Numer"].Index;
+        natywne[2].Rows[0].Cells[numer].Value = "FS 3";
+        Assert.Equal(new[] { "FS 3/2024" }, natywne[0].Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => Convert.ToString(r.Cells[numer].Value)));
+    }
+
+    [Fact]
     public void Wyslij_DoubleClickSendsDocumentWithCodAndTwoParcels_AndRunsActions()
     {
         Ustawienia.Default.CzyDemo = false;

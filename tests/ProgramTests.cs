@@ -30,7 +30,7 @@ public class ProgramTests
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
                     if (f is WysylkaGLS && klikniete.Add(f)) { f.BeginInvoke((Action)((Button)f.AcceptButton).PerformClick); continue; }
-                    var tekst = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f);
+                    var tekst = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) ?? f.Controls.OfType<Label>().FirstOrDefault()?.Text;
                     okna.Add(f.Text + ": " + tekst);
                     f.Close();
                 }
@@ -134,6 +134,31 @@ public class ProgramTests
         finally
         {
             Sql("UPDATE ModelDanychContainer.Podmioty SET NIP = @p0 WHERE __MdmDiscriminator__ = 'PodmiotMojaFirma'", nip);
+        }
+    }
+
+    [Fact]
+    public void Pytanie_o_plik_licencji_ma_przyciski_Tak_Nie_i_zwraca_wybrana_odpowiedz()
+    {
+        using (var g = new Glowny())
+        using (var t = new Timer { Interval = 50 })
+        {
+            var okna = new List<string>();
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    var przyciski = f.Controls.OfType<Button>().ToList();
+                    okna.Add(f.Text + ": " + string.Join("/", przyciski.Select(b => b.Text)));
+                    var tak = przyciski.FirstOrDefault(b => b.Text == "Tak");
+                    if (tak != null) tak.PerformClick(); else f.Close();
+                }
+            };
+            t.Start();
+            Wywolaj(g, "radMenuLicencjaWczytaj_Click", g, EventArgs.Empty);
+            // "Tak" leads to the file dialog; closing it without a file ends in the load error.
+            Assert.Equal(3, okna.Count);
+            Assert.Equal(new[] { "Komunikat: Tak/Nie", "Komunikat: OK" }, new[] { okna[0], okna[2] });
         }
     }
 

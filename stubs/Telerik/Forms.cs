@@ -33,9 +33,47 @@ namespace Telerik.WinControls.UI
 
         public static DialogResult Show(IWin32Window parent, string text, string caption, MessageBoxButtons buttons, RadMessageIcon icon)
         {
-            var i = icon == RadMessageIcon.Info ? MessageBoxIcon.Information : icon == RadMessageIcon.Question ? MessageBoxIcon.Question
-                : icon == RadMessageIcon.Exclamation ? MessageBoxIcon.Exclamation : icon == RadMessageIcon.Error ? MessageBoxIcon.Error : MessageBoxIcon.None;
-            return parent == null ? MessageBox.Show(text, caption, buttons, i) : MessageBox.Show(parent, text, caption, buttons, i);
+            var i = icon == RadMessageIcon.Info ? SystemIcons.Information : icon == RadMessageIcon.Question ? SystemIcons.Question
+                : icon == RadMessageIcon.Exclamation ? SystemIcons.Exclamation : icon == RadMessageIcon.Error ? SystemIcons.Error : null;
+            using (var f = new MessageBoxForm(text, caption, Buttons[(int)buttons], i))
+                return parent == null ? f.ShowDialog() : f.ShowDialog(parent);
+        }
+
+        // The buttons of each MessageBoxButtons value, in its order (OK, OKCancel, AbortRetryIgnore, YesNoCancel, YesNo, RetryCancel).
+        static readonly DialogResult[][] Buttons =
+        {
+            new[] { DialogResult.OK }, new[] { DialogResult.OK, DialogResult.Cancel }, new[] { DialogResult.Abort, DialogResult.Retry, DialogResult.Ignore },
+            new[] { DialogResult.Yes, DialogResult.No, DialogResult.Cancel }, new[] { DialogResult.Yes, DialogResult.No }, new[] { DialogResult.Retry, DialogResult.Cancel },
+        };
+    }
+
+    /// The message box window: icon, text and buttons whose texts come from the current RadMessageLocalizationProvider ("OKButton", "YesButton", ...).
+    class MessageBoxForm : Form
+    {
+        internal MessageBoxForm(string text, string caption, DialogResult[] results, Icon icon)
+        {
+            Text = caption;
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            MinimizeBox = MaximizeBox = ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            int x = 12;
+            if (icon != null)
+            {
+                Controls.Add(new PictureBox { Image = icon.ToBitmap(), Bounds = new Rectangle(12, 12, 32, 32) });
+                x = 56;
+            }
+            var label = new Label { Text = text, AutoSize = true, MaximumSize = new Size(480, 0), Location = new Point(x, 14) };
+            Controls.Add(label);
+            int width = Math.Max(x + label.PreferredSize.Width + 12, results.Length * 81 + 20), y = Math.Max(label.PreferredSize.Height + 14, 44) + 14;
+            var provider = WinControls.Localization.LocalizationProvider<WinControls.Localization.RadMessageLocalizationProvider>.CurrentProvider;
+            for (int i = 0; i < results.Length; i++)
+            {
+                var b = new Button { Text = provider.GetLocalizedString(results[i] + "Button"), DialogResult = results[i], Bounds = new Rectangle(width - 12 - (results.Length - i) * 81 + 6, y, 75, 23) };
+                Controls.Add(b);
+                if (i == 0) AcceptButton = b;
+                if (results[i] == DialogResult.Cancel || results[i] == DialogResult.No || results.Length == 1) CancelButton = b;
+            }
+            ClientSize = new Size(width, y + 35);
         }
     }
 

@@ -597,11 +597,17 @@ namespace Telerik.WinControls.UI
             if (filterGrid.Rows.Count == 0) return;
             var f = Columns.Select(c => new { c, t = Convert.ToString(filterGrid.Rows[0].Cells[c.Filter.Index].Value) }).Where(x => x.t.Length > 0).ToList();
             if (f.Count > 0 && main.CurrentCell != null && !main.IsCurrentCellInEditMode) main.CurrentCell = null;
-            foreach (DataGridViewRow r in main.Rows)
-            {
-                bool v = f.All(x => Convert.ToString(r.Cells[x.c.Main.Index].FormattedValue).IndexOf(x.t, StringComparison.CurrentCultureIgnoreCase) >= 0);
-                if (r.Visible != v) try { r.Visible = v; } catch (InvalidOperationException) { }
-            }
+            var rows = main.Rows.Cast<DataGridViewRow>().ToList();
+            var show = rows.Select(r => f.All(x => Convert.ToString(r.Cells[x.c.Main.Index].FormattedValue).IndexOf(x.t, StringComparison.CurrentCultureIgnoreCase) >= 0)).ToList();
+            // Mono refuses to hide the row at the currency manager's position, so that row comes last,
+            // after the position has moved to a row that stays (or, when none does, to another hidden one).
+            var cm = main.DataSource == null ? null : main.BindingContext[main.DataSource, main.DataMember] as CurrencyManager;
+            int pos = cm != null && cm.Position < rows.Count ? cm.Position : -1;
+            for (int i = 0; i < rows.Count; i++)
+                if (i != pos && rows[i].Visible != show[i]) rows[i].Visible = show[i];
+            if (pos < 0 || rows[pos].Visible == show[pos]) return;
+            if (!show[pos]) cm.Position = show.IndexOf(true) >= 0 ? show.IndexOf(true) : (pos + 1) % rows.Count;
+            try { rows[pos].Visible = show[pos]; } catch (InvalidOperationException) { }
         }
 
         /// Search row: moves to the first cell (or, with next, the one after the current cell) containing the text.

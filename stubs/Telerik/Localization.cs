@@ -8,9 +8,10 @@ namespace Telerik.WinControls.Localization
         public abstract string GetLocalizedString(string id);
     }
 
+    /// Message box button texts by id ("OKButton" gives "OK", "YesButton" gives "Yes", ...).
     public class RadMessageLocalizationProvider : LocalizationProvider<RadMessageLocalizationProvider>
     {
-        public override string GetLocalizedString(string id) => id;
+        public override string GetLocalizedString(string id) => id.EndsWith("Button") ? id.Substring(0, id.Length - 6) : id;
     }
 }
 
