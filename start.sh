@@ -5,7 +5,7 @@ cd "$(dirname "$0")"
 command -v mono > /dev/null || bash test.sh install
 EXE=002_iKurierGLSNexo/bin/Debug/net48/i-KurierGLSNexo.exe
 if [ ! -f "$EXE" ] || [ -n "$(find 00* stubs -name '*.cs' -newer "$EXE" -not -path '*/obj/*' | head -1)" ]; then
-  dotnet build iKurierGLS.sln
+  dotnet build iKurierGLS.slnx
 fi
 bash stubs/start.sh
 trap 'bash stubs/stop.sh' EXIT

@@ -4,13 +4,13 @@
 set -u
 cd "$(dirname "$0")"
 
-missing=$(for p in mono-complete xvfb xauth mariadb-server poppler-utils imagemagick; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
+missing=$(for p in mono-complete xvfb xauth mariadb-server; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
 if [ -n "$missing" ]; then
     apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing >/dev/null || exit 1
 fi
 [ "${1:-}" = install ] && exit 0
 
-dotnet restore iKurierGLS.sln -v q && dotnet build iKurierGLS.sln --no-restore -nologo -v q -clp:ErrorsOnly || exit 1
+dotnet restore iKurierGLS.slnx -v q && dotnet build iKurierGLS.slnx --no-restore -nologo -v q -clp:ErrorsOnly || exit 1
 
 if [ -f stubs/start.sh ]; then
     trap 'bash stubs/stop.sh' EXIT

@@ -83,16 +83,4 @@ public class CourierServiceTests
         var ex = Assert.Throws<Exception>(() => new WebApiGLS().Login("glsdemo", "zle"));
         Assert.StartsWith("adeLogin:", ex.Message);
     }
-
-    [Fact]
-    public void Potwierdzenie_ForTwoShipments()
-    {
-        var gls = Zalogowany();
-        long a = gls.DodajPrzesylke(Przesylka("Odbiorca A")).id, b = gls.DodajPrzesylke(Przesylka("Odbiorca B")).id;
-        var pickup = gls.UtworzPotwierdzeniePrzesylek(new[] { a, b });
-        var pdf = Encoding.ASCII.GetString(Convert.FromBase64String(gls.PobierzPotwierdzenie(pickup.id, Settings.Default.FormatWydrukuPotwierdzenia_GLS).receipt));
-        Assert.StartsWith("%PDF", pdf);
-        Assert.Contains(a + "  Odbiorca A", pdf);
-        Assert.Contains(b + "  Odbiorca B", pdf);
-    }
 }

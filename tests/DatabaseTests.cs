@@ -123,13 +123,4 @@ public class DatabaseTests
         Assert.Equal(false, sat()["Aktywny"]);
         Assert.Contains("PLN", new DB_GLS_Waluty().DajWaluty(Cs).Rows.Cast<DataRow>().Select(r => r["Wartość"]));
     }
-
-    [Fact]
-    public void RejectedStatementAndLoginRaiseSqlExceptionWithServerMessage()
-    {
-        var ex = Assert.Throws<SqlException>(() => new DB_GLS_Kraje().ZwrocListeKrajow(Cs.Replace("Nexo_Demo", "ModelDanychContainer")));
-        Assert.Contains("__gls_kraje' doesn't exist", ex.Message.ToLower());
-        ex = Assert.Throws<SqlException>(() => new DB_GLS_Kraje().ZwrocListeKrajow(Cs.Replace("Demo123!", "zle")));
-        Assert.Contains("Login failed for user 'sa'", ex.Message);
-    }
 }

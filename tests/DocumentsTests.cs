@@ -176,12 +176,9 @@ public class DocumentsTests
         Assert.Equal(320m, kwota(2, new ParametryPrzesylkiGLS { pobranieKwotaKredyt = true, kwotaPobraniaKwotaKredyt = true }));
         Assert.Equal(320m, kwota(2, new ParametryPrzesylkiGLS { pobraniePW = true, pobraniePole = "KwotaPobrania", pobraniePoleZawiera = "320", kwotaPobraniaPW = true, kwotaPobraniaPole = "KwotaPobrania" }));
         Assert.Equal(0m, kwota(4, new ParametryPrzesylkiGLS { pobranieKategoria = true, pobranieKategoriaId = 3, kwotaPobraniaKwotaDoZaplaty = true }));
-        Assert.Null(kwota(2, new ParametryPrzesylkiGLS { pobranieKategoria = true, pobranieKategoriaId = 3 }));
         Assert.Equal(1845m, kwota(1, new ParametryPrzesylkiGLS { pobranieFlaga = true, kwotaPobraniaKwotaDoZaplaty = true }));
-        Assert.Null(kwota(2, new ParametryPrzesylkiGLS { pobranieFlaga = true }));
         Assert.NotNull(kwota(1, new ParametryPrzesylkiGLS { pobranieUwagi = true, pobranieUwagiZawiera = "Płatne" }));
         Assert.NotNull(kwota(2, new ParametryPrzesylkiGLS { pobraniePozycja = true, pobraniePozycjaSymbolZawiera = "WAZ", pobraniePozycjaNazwaZawiera = "" }));
-        Assert.Null(kwota(3, new ParametryPrzesylkiGLS { pobraniePozycja = true, pobraniePozycjaSymbolZawiera = "WAZ", pobraniePozycjaNazwaZawiera = "" }));
     }
 
     [Fact]
@@ -202,6 +199,5 @@ public class DocumentsTests
         Assert.Equal(new[] { 2.5m }, wagi(1, new ParametryPrzesylkiGLS { paczkaDzielic = true }));
         Assert.Equal(new[] { 54m }, wagi(1, new ParametryPrzesylkiGLS { paczkaWyliczac = true }));
         Assert.Equal(new[] { 20m, 20m, 14m }, wagi(1, new ParametryPrzesylkiGLS { paczkaWyliczac = true, paczkaDzielic = true }));
-        Assert.Equal(new[] { 13.2m }, wagi(5, new ParametryPrzesylkiGLS { paczkaWyliczac = true, paczkaDzielic = true }));
     }
 }

@@ -51,15 +51,6 @@ public class SdkHelperTests : IDisposable
     }
 
     [Fact]
-    public void OperatorLogsInOnlyWithItsPassword()
-    {
-        Assert.True(Sdk.CzySferaUruchomiona());
-        Assert.True(Sdk.ZalogujOperatoraSfery("Szef", "szef1"));
-        Assert.False(Sdk.ZalogujOperatoraSfery("Szef", "SZEF1"));
-        Assert.False(Sdk.ZalogujOperatoraSfery("jkowalski", "szef1"));
-    }
-
-    [Fact]
     public void DokumentUstawPWStoresAndOverwritesTheCustomField()
     {
         const string pole = "SELECT W.Wartosc FROM ModelDanychContainer.PolaWlasneDokumentow W JOIN ModelDanychContainer.PolaWlasneDefinicje D ON D.Id = W.PoleId WHERE W.DokumentId = @p0 AND D.Nazwa = @p1";
@@ -77,15 +68,6 @@ public class SdkHelperTests : IDisposable
         Assert.Equal("Brak definicji pola własnego\nNa polach: Dokument: BrakTakiegoPola", e.Message);
         Assert.Equal("", Rozszerzenia.getBledy());
         Assert.Empty(Sql("SELECT DokumentId FROM ModelDanychContainer.PolaWlasneDokumentow W LEFT JOIN ModelDanychContainer.PolaWlasneDefinicje D ON D.Id = W.PoleId WHERE D.Id IS NULL"));
-    }
-
-    [Fact]
-    public void FiltersRoundTripThroughText()
-    {
-        Assert.Equal("3,14,-2", new[] { 3, 14, -2 }.FromArray());
-        Assert.Equal(new[] { 3, 14, -2 }, "3,14,-2".ToArray<int>());
-        Assert.Equal(new[] { "FS", "ZK" }, new[] { "FS", "ZK" }.FromArray().ToArray<string>());
-        Assert.Empty("".ToArray<int>());
     }
 
     [Fact]

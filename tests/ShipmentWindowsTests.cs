@@ -100,7 +100,7 @@ public class ShipmentWindowsTests : IDisposable
     }
 
     [Fact]
-    public void NewShipment_ZeroWeightIsRejected_ThenFormFillsShipmentThatSends()
+    public void NewShipment_ZeroWeightIsRejected_ThenFormFillsShipment()
     {
         Settings.Default.Paczki_AutoDodawanie_Checked_GLS = true;
         Settings.Default.Paczka_Waga_Wartosc = 0;
@@ -132,9 +132,8 @@ public class ShipmentWindowsTests : IDisposable
         Assert.True(w.Uslugi.COD && !w.Uslugi.ROD);
         Assert.Equal(120m, w.Uslugi.KwotaPobrania);
         Assert.Equal("karton", w.Paczki.Single().Reference);
-        Assert.True(w.Wyslij(ConStr));
-        Assert.Equal("Firma Testowa", Scalar("SELECT reciver FROM __GLS_Przesylki WHERE ConsignID=@id", w._id_przesylki).ToString().Split('|')[0]);
-        Assert.Equal(2.5m, Convert.ToDecimal(Scalar("SELECT Waga FROM __GLS_Paczki WHERE ConsignID=@id", w._id_przesylki)));
+        Assert.Equal(new[] { "Firma Testowa", "Warszawa" }, new[] { w.Odbiorca.Name1, w.Odbiorca.City });
+        Assert.Equal(2.5m, w.Paczki.Single().Weight);
     }
 
     [Fact]

@@ -8,13 +8,8 @@ using System.Net;
 using System.Text;
 using System.Xml.Linq;
 
-int port = 8088;
-var accounts = new Dictionary<string, string>();
-for (int i = 0; i < args.Length; i++)
-    if (args[i] == "--port") port = int.Parse(args[++i]);
-    else if (args[i] == "--account") { var a = args[++i].Split(':', 2); accounts[a[0]] = a[1]; }
-    else if (int.TryParse(args[i], out int p)) port = p;
-if (accounts.Count == 0) accounts["glsdemo"] = "glsdemo1";
+int port = args.Length > 0 ? int.Parse(args[0]) : 8088;
+var accounts = new Dictionary<string, string> { ["glsdemo"] = "glsdemo1" };
 
 XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/", enc = "http://schemas.xmlsoap.org/soap/encoding/",
     xsi = "http://www.w3.org/2001/XMLSchema-instance", xsd = "http://www.w3.org/2001/XMLSchema", tns = "https://127.0.0.1";
@@ -81,9 +76,6 @@ XElement Handle(string op, XElement o, Func<XElement, XElement> R, Func<XElement
     {
         case "adeLogout": sessions.Remove(ses); return Obj("return", "Session", S("session", ses));
         case "adeServices_GetAllowed": return Obj("return", "ServicesAllowed", Srv(services.ToDictionary(s => s, s => "1")));
-        case "adeServices_GetGuaranteed":
-            var pl = PlZip(A(o, "zipcode")) ? "1" : "0";
-            return Obj("return", "ServicesAllowed", Srv(services.ToDictionary(s => s, s => s is "s10" or "s12" or "sat" ? pl : "1")));
         case "adeServices_GetMaxCOD": return Obj("return", "CODMax", new XElement("max_cod", T("float"), MaxCod.ToString(inv)));
         case "adeServices_GetMaxParcelWeights": return Obj("return", "WeightMax", new XElement("weight_max", T("float"), MaxWeight.ToString(inv)));
         case "adeZip_GetCity":

@@ -47,11 +47,6 @@ namespace Telerik.WinControls
     }
 }
 
-namespace Telerik.WinControls.Enumerations
-{
-    public enum ToggleState { Off, On, Indeterminate }
-}
-
 namespace Telerik.WinControls.Data
 {
     public class SortDescriptor
@@ -70,9 +65,5 @@ namespace Telerik.WinControls.UI.Data
 {
     public delegate void PositionChangedEventHandler(object sender, PositionChangedEventArgs e);
 
-    public class PositionChangedEventArgs : EventArgs
-    {
-        public PositionChangedEventArgs(int position) { Position = position; }
-        public int Position { get; }
-    }
+    public class PositionChangedEventArgs : EventArgs { }
 }

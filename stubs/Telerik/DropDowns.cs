@@ -18,7 +18,6 @@ namespace Telerik.WinControls.UI
         public RadListDataItem(string text, object value) { Text = text; Value = value; }
         public string Text { get; set; }
         public object Value { get; set; }
-        public object DataBoundItem { get; internal set; }
         public override string ToString() => Text;
     }
 
@@ -57,38 +56,19 @@ namespace Telerik.WinControls.UI
         protected override void RemoveItem(int index) { base.RemoveItem(index); native.RemoveAt(index); changed?.Invoke(); }
         protected override void SetItem(int index, RadListDataItem item) { RemoveItem(index); InsertItem(index, item); }
         protected override void ClearItems() { base.ClearItems(); native.Clear(); changed?.Invoke(); }
-
-        /// Replaces the items with one per row of the data source (Text from displayMember, Value from valueMember).
-        internal void Bind(object dataSource, string valueMember, string displayMember)
-        {
-            Clear();
-            if (dataSource == null) return;
-            var props = ListBindingHelper.GetListItemProperties(dataSource);
-            var vp = string.IsNullOrEmpty(valueMember) ? null : props.Find(valueMember, true);
-            var dp = string.IsNullOrEmpty(displayMember) ? null : props.Find(displayMember, true);
-            foreach (var o in (IEnumerable)ListBindingHelper.GetList(dataSource))
-            {
-                var item = make(Convert.ToString(dp != null ? dp.GetValue(o) : o));
-                item.Value = vp != null ? vp.GetValue(o) : o;
-                item.DataBoundItem = o;
-                Add(item);
-            }
-        }
     }
 
     /// The list logic of a drop-down list, over any ComboBox (own control or a menu combo item).
     public class RadDropDownListElement : RadElement
     {
         readonly ComboBox combo;
-        object dataSource;
-        string valueMember, displayMember;
 
         internal RadDropDownListElement(ComboBox combo)
         {
             this.combo = combo;
             combo.DropDownStyle = ComboBoxStyle.DropDownList;
             Items = new RadListDataItemCollection(combo.Items, t => new RadListDataItem(t), null);
-            combo.SelectedIndexChanged += (s, e) => SelectedIndexChanged?.Invoke(this, new PositionChangedEventArgs(combo.SelectedIndex));
+            combo.SelectedIndexChanged += (s, e) => SelectedIndexChanged?.Invoke(this, new PositionChangedEventArgs());
         }
 
         public RadListDataItemCollection Items { get; }
@@ -106,17 +86,6 @@ namespace Telerik.WinControls.UI
         {
             get => combo.DropDownStyle == ComboBoxStyle.DropDownList ? RadDropDownStyle.DropDownList : RadDropDownStyle.DropDown;
             set => combo.DropDownStyle = value == RadDropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
-        }
-
-        public object DataSource { get => dataSource; set { dataSource = value; Rebind(); } }
-        public string ValueMember { get => valueMember; set { valueMember = value; Rebind(); } }
-        public string DisplayMember { get => displayMember; set { displayMember = value; Rebind(); } }
-
-        void Rebind()
-        {
-            if (dataSource == null) return;
-            Items.Bind(dataSource, valueMember, displayMember);
-            if (Items.Count > 0) SelectedIndex = 0;
         }
     }
 
@@ -139,9 +108,6 @@ namespace Telerik.WinControls.UI
         public RadListDataItem SelectedItem { get => DropDownListElement.SelectedItem; set => DropDownListElement.SelectedItem = value; }
         public object SelectedValue { get => DropDownListElement.SelectedValue; set => DropDownListElement.SelectedValue = value; }
         public RadDropDownStyle DropDownStyle { get => DropDownListElement.DropDownStyle; set => DropDownListElement.DropDownStyle = value; }
-        public object DataSource { get => DropDownListElement.DataSource; set => DropDownListElement.DataSource = value; }
-        public string ValueMember { get => DropDownListElement.ValueMember; set => DropDownListElement.ValueMember = value; }
-        public string DisplayMember { get => DropDownListElement.DisplayMember; set => DropDownListElement.DisplayMember = value; }
         [Browsable(true)]
         public override string Text { get => combo.Text; set => combo.Text = value; }
         void ISupportInitialize.BeginInit() { }
@@ -156,8 +122,6 @@ namespace Telerik.WinControls.UI
         readonly Button arrow = new Button { Dock = DockStyle.Right, Width = 18 };
         readonly CheckedListBox list = new CheckedListBox { CheckOnClick = true, IntegralHeight = false, Visible = false };
         DateTime hidden;
-        object dataSource;
-        string valueMember, displayMember;
         bool syncing;
 
         public RadCheckedDropDownList()
@@ -180,9 +144,6 @@ namespace Telerik.WinControls.UI
 
         public RadListDataItemCollection Items { get; }
         public IList<RadCheckedListDataItem> CheckedItems => Items.OfType<RadCheckedListDataItem>().Where(i => i.Checked).ToList().AsReadOnly();
-        public object DataSource { get => dataSource; set { dataSource = value; Items.Bind(dataSource, valueMember, displayMember); } }
-        public string ValueMember { get => valueMember; set { valueMember = value; Items.Bind(dataSource, valueMember, displayMember); } }
-        public string DisplayMember { get => displayMember; set { displayMember = value; Items.Bind(dataSource, valueMember, displayMember); } }
         [Browsable(true)]
         public override string Text { get => string.Join("; ", CheckedItems.Select(i => i.Text)); set { } }
 

@@ -4,17 +4,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
-using Telerik.WinControls.Enumerations;
 
 namespace Telerik.WinControls.UI
 {
     public delegate void StateChangedEventHandler(object sender, StateChangedEventArgs args);
 
-    public class StateChangedEventArgs : EventArgs
-    {
-        public StateChangedEventArgs(ToggleState toggleState) { ToggleState = toggleState; }
-        public ToggleState ToggleState { get; }
-    }
+    public class StateChangedEventArgs : EventArgs { }
 
     public class RadButton : Button, ISupportInitialize
     {
@@ -94,14 +89,13 @@ namespace Telerik.WinControls.UI
     {
         public RadCheckBox() { AutoSize = true; }
         public bool IsChecked { get => Checked; set => Checked = value; }
-        public ToggleState ToggleState => CheckState == CheckState.Checked ? ToggleState.On : CheckState == CheckState.Indeterminate ? ToggleState.Indeterminate : ToggleState.Off;
         public event StateChangedEventHandler ToggleStateChanged;
 
         // Mono raises only CheckedChanged when Checked is set from code, so the event follows it.
         protected override void OnCheckedChanged(EventArgs e)
         {
             base.OnCheckedChanged(e);
-            ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(ToggleState));
+            ToggleStateChanged?.Invoke(this, new StateChangedEventArgs());
         }
 
         void ISupportInitialize.BeginInit() { }
@@ -112,13 +106,12 @@ namespace Telerik.WinControls.UI
     {
         public RadRadioButton() { AutoSize = true; }
         public bool IsChecked { get => Checked; set => Checked = value; }
-        public ToggleState ToggleState => Checked ? ToggleState.On : ToggleState.Off;
         public event StateChangedEventHandler ToggleStateChanged;
 
         protected override void OnCheckedChanged(EventArgs e)
         {
             base.OnCheckedChanged(e);
-            ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(ToggleState));
+            ToggleStateChanged?.Invoke(this, new StateChangedEventArgs());
         }
 
         void ISupportInitialize.BeginInit() { }

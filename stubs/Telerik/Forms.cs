@@ -94,20 +94,9 @@ namespace Telerik.WinControls.UI
 
     public class RadPageView : TabControl, ISupportInitialize
     {
-        public RadPageViewPageCollection Pages => new RadPageViewPageCollection(this);
         public RadPageViewPage SelectedPage { get => SelectedTab as RadPageViewPage; set => SelectedTab = value; }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
-    }
-
-    public class RadPageViewPageCollection : System.Collections.Generic.IEnumerable<RadPageViewPage>
-    {
-        readonly RadPageView view;
-        internal RadPageViewPageCollection(RadPageView view) { this.view = view; }
-        public int Count => view.TabPages.Count;
-        public RadPageViewPage this[int index] => (RadPageViewPage)view.TabPages[index];
-        public System.Collections.Generic.IEnumerator<RadPageViewPage> GetEnumerator() => view.TabPages.OfType<RadPageViewPage>().GetEnumerator();
-        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public class SplitPanelSizeInfo

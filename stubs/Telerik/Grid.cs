@@ -30,7 +30,6 @@ namespace Telerik.WinControls.UI
         public GridViewRowInfo Row { get; }
         public GridViewDataColumn Column { get; }
         public int RowIndex => Row?.Index ?? -1;
-        public int ColumnIndex => Column?.Index ?? -1;
     }
 
     public class GridViewCellCancelEventArgs : CancelEventArgs
@@ -39,7 +38,6 @@ namespace Telerik.WinControls.UI
         public GridViewRowInfo Row { get; }
         public GridViewDataColumn Column { get; }
         public int RowIndex => Row?.Index ?? -1;
-        public int ColumnIndex => Column?.Index ?? -1;
     }
 
     public class GridViewRowEventArgs : EventArgs
@@ -259,7 +257,6 @@ namespace Telerik.WinControls.UI
         internal GridViewRowInfo(RadGridView grid, DataGridViewRow row) { this.grid = grid; this.row = row; }
         public GridViewCellInfoCollection Cells => new GridViewCellInfoCollection(this);
         public virtual int Index => row.Index;
-        public object DataBoundItem => row.DataBoundItem;
         public bool IsSelected { get => row.Selected; set => row.Selected = value; }
     }
 
@@ -325,7 +322,7 @@ namespace Telerik.WinControls.UI
     public class GridViewTemplate : ISupportInitialize
     {
         readonly RadGridView grid;
-        bool allowAdd = true, allowDelete = true, allowEdit = true, filtering, filterRow = true, search, multi;
+        bool allowAdd = true, allowDelete = true, allowEdit = true, filtering, search, multi;
         GridViewAutoSizeColumnsMode sizeMode;
         SystemRowPosition newRowPosition;
 
@@ -339,7 +336,6 @@ namespace Telerik.WinControls.UI
         public bool AllowDeleteRow { get => allowDelete; set { allowDelete = value; grid.UpdateView(); } }
         public bool AllowEditRow { get => allowEdit; set { allowEdit = value; grid.UpdateView(); } }
         public bool EnableFiltering { get => filtering; set { filtering = value; grid.UpdateView(); } }
-        public bool ShowFilteringRow { get => filterRow; set { filterRow = value; grid.UpdateView(); } }
         public bool AllowSearchRow { get => search; set { search = value; grid.UpdateView(); } }
         public bool MultiSelect { get => multi; set { multi = value; grid.UpdateView(); } }
         public GridViewAutoSizeColumnsMode AutoSizeColumnsMode { get => sizeMode; set { sizeMode = value; grid.UpdateView(); } }
@@ -428,7 +424,6 @@ namespace Telerik.WinControls.UI
         public bool ShowGroupPanel { get; set; } = true;
         public bool ReadOnly { get => readOnly; set { readOnly = value; UpdateView(); } }
         public bool EnableFiltering { get => MasterTemplate.EnableFiltering; set => MasterTemplate.EnableFiltering = value; }
-        public bool ShowFilteringRow { get => MasterTemplate.ShowFilteringRow; set => MasterTemplate.ShowFilteringRow = value; }
         public bool AllowSearchRow { get => MasterTemplate.AllowSearchRow; set => MasterTemplate.AllowSearchRow = value; }
 
         public event GridViewCellCancelEventHandler CellBeginEdit;
@@ -576,7 +571,7 @@ namespace Telerik.WinControls.UI
             foreach (var c in Columns) { c.Apply(); c.SetWidth(); }
             newGrid.Visible = t.AllowAddNewRow && !main.ReadOnly && Columns.Count > 0;
             newGrid.Dock = t.AddNewRowPosition == SystemRowPosition.Top ? DockStyle.Top : DockStyle.Bottom;
-            filterGrid.Visible = t.EnableFiltering && t.ShowFilteringRow && Columns.Count > 0;
+            filterGrid.Visible = t.EnableFiltering && Columns.Count > 0;
             if (!t.EnableFiltering && filterGrid.Rows.Count > 0)
                 foreach (DataGridViewCell cell in filterGrid.Rows[0].Cells) cell.Value = null;
             searchPanel.Visible = t.AllowSearchRow;

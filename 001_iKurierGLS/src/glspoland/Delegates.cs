@@ -1,13 +1,7 @@
 namespace i_KurierGLS.glspoland {
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adeLoginCompletedEventHandler(object sender, adeLoginCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class adeLoginCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal adeLoginCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
@@ -22,14 +16,8 @@ namespace i_KurierGLS.glspoland {
         }
     }
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adeLogoutCompletedEventHandler(object sender, adeLogoutCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class adeLogoutCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal adeLogoutCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
@@ -44,14 +32,8 @@ namespace i_KurierGLS.glspoland {
         }
     }
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adeProfile_GetIDsCompletedEventHandler(object sender, adeProfile_GetIDsCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class adeProfile_GetIDsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal adeProfile_GetIDsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
@@ -66,14 +48,8 @@ namespace i_KurierGLS.glspoland {
         }
     }
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adeProfile_ChangeCompletedEventHandler(object sender, adeProfile_ChangeCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class adeProfile_ChangeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal adeProfile_ChangeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
@@ -88,14 +64,8 @@ namespace i_KurierGLS.glspoland {
         }
     }
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePreparingBox_InsertCompletedEventHandler(object sender, adePreparingBox_InsertCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class adePreparingBox_InsertCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal adePreparingBox_InsertCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
@@ -110,14 +80,8 @@ namespace i_KurierGLS.glspoland {
         }
     }
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePreparingBox_DeleteConsignCompletedEventHandler(object sender, adePreparingBox_DeleteConsignCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class adePreparingBox_DeleteConsignCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal adePreparingBox_DeleteConsignCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
@@ -132,14 +96,8 @@ namespace i_KurierGLS.glspoland {
         }
     }
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePreparingBox_GetConsignDocsCompletedEventHandler(object sender, adePreparingBox_GetConsignDocsCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class adePreparingBox_GetConsignDocsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal adePreparingBox_GetConsignDocsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
@@ -154,14 +112,8 @@ namespace i_KurierGLS.glspoland {
         }
     }
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePickup_CreateCompletedEventHandler(object sender, adePickup_CreateCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class adePickup_CreateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal adePickup_CreateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
@@ -176,14 +128,8 @@ namespace i_KurierGLS.glspoland {
         }
     }
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePickup_GetReceiptCompletedEventHandler(object sender, adePickup_GetReceiptCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class adePickup_GetReceiptCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal adePickup_GetReceiptCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
@@ -198,14 +144,8 @@ namespace i_KurierGLS.glspoland {
         }
     }
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePickup_GetIdentCompletedEventHandler(object sender, adePickup_GetIdentCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class adePickup_GetIdentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal adePickup_GetIdentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
@@ -220,14 +160,8 @@ namespace i_KurierGLS.glspoland {
         }
     }
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePreparingBox_GetConsignCompletedEventHandler(object sender, adePreparingBox_GetConsignCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class adePreparingBox_GetConsignCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal adePreparingBox_GetConsignCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
@@ -242,14 +176,8 @@ namespace i_KurierGLS.glspoland {
         }
     }
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePickup_GetConsignCompletedEventHandler(object sender, adePickup_GetConsignCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class adePickup_GetConsignCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal adePickup_GetConsignCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
@@ -264,14 +192,8 @@ namespace i_KurierGLS.glspoland {
         }
     }
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePickup_ParcelNumberSearchCompletedEventHandler(object sender, adePickup_ParcelNumberSearchCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class adePickup_ParcelNumberSearchCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal adePickup_ParcelNumberSearchCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
@@ -286,14 +208,8 @@ namespace i_KurierGLS.glspoland {
         }
     }
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePreparingBox_GetConsignLabelsCompletedEventHandler(object sender, adePreparingBox_GetConsignLabelsCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class adePreparingBox_GetConsignLabelsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal adePreparingBox_GetConsignLabelsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
@@ -308,14 +224,8 @@ namespace i_KurierGLS.glspoland {
         }
     }
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePickup_GetConsignLabelsCompletedEventHandler(object sender, adePickup_GetConsignLabelsCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class adePickup_GetConsignLabelsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal adePickup_GetConsignLabelsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
@@ -330,63 +240,33 @@ namespace i_KurierGLS.glspoland {
         }
     }
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePickup_GetLabelsCompletedEventHandler(object sender, adePickup_GetLabelsCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePickup_GetIDsCompletedEventHandler(object sender, adePickup_GetIDsCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePickup_GetCompletedEventHandler(object sender, adePickup_GetCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePreparingBox_GetConsignIDsCompletedEventHandler(object sender, adePreparingBox_GetConsignIDsCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePickup_GetConsignIDsCompletedEventHandler(object sender, adePickup_GetConsignIDsCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePickup_DeleteConsignCompletedEventHandler(object sender, adePickup_DeleteConsignCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adeZip_GetCityCompletedEventHandler(object sender, adeZip_GetCityCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adeServices_GetAllowedCompletedEventHandler(object sender, adeServices_GetAllowedCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adeServices_GetGuaranteedCompletedEventHandler(object sender, adeServices_GetGuaranteedCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adeServices_GetMaxCODCompletedEventHandler(object sender, adeServices_GetMaxCODCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adeServices_GetMaxParcelWeightsCompletedEventHandler(object sender, adeServices_GetMaxParcelWeightsCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePfc_GetStatusCompletedEventHandler(object sender, adePfc_GetStatusCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adePfc_GetDictionaryCompletedEventHandler(object sender, adePfc_GetDictionaryCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adeSendAddr_GetStatusCompletedEventHandler(object sender, adeSendAddr_GetStatusCompletedEventArgs e);
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
     public delegate void adeSendAddr_GetDictionaryCompletedEventHandler(object sender, adeSendAddr_GetDictionaryCompletedEventArgs e);
 }

@@ -53,12 +53,6 @@ CREATE PROCEDURE __GLS_KlienciDoWyslania()
   FROM ModelDanychContainer.Podmioty AS P LEFT JOIN vKraje AS K ON K.id_panstwa = P.PanstwoId
   WHERE P.__MdmDiscriminator__ <> 'PodmiotMojaFirma'
   ORDER BY P.Nazwa //
-CREATE PROCEDURE __GLS_DajDanePodmiotu(OUT NazwaPelna VARCHAR(250), OUT Adres VARCHAR(100), OUT Kod VARCHAR(10), OUT Miasto VARCHAR(50),
-  OUT Kraj VARCHAR(2), OUT Telefon VARCHAR(30), OUT Email VARCHAR(100))
-  SELECT P.NazwaPelna, P.Ulica, P.KodPocztowy, P.Miejscowosc, K.Kod, P.Telefon, P.Email
-    INTO NazwaPelna, Adres, Kod, Miasto, Kraj, Telefon, Email
-  FROM ModelDanychContainer.Podmioty AS P LEFT JOIN vKraje AS K ON K.id_panstwa = P.PanstwoId
-  WHERE P.__MdmDiscriminator__ = 'PodmiotMojaFirma' LIMIT 1 //
 CREATE PROCEDURE __UstawFlage(IN id_dok INT, IN IdFlagi INT, IN Komentarz VARCHAR(512), IN id_u INT)
   UPDATE ModelDanychContainer.Dokumenty AS D SET D.FlagaId = NULLIF(IdFlagi, 0), D.KomentarzFlagi = Komentarz WHERE D.Id = id_dok //
 DELIMITER ;
