@@ -88,6 +88,7 @@ namespace Telerik.WinControls.UI
             if (Main == null) return;
             if (Main.DataGridView.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill)
             {
+                if (Main.FillWeight == Math.Max(1, width)) return;
                 // Mono spreads the fill columns again only when a column's size mode changes, not on a new weight.
                 Main.FillWeight = Math.Max(1, width);
                 Main.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
@@ -601,7 +602,8 @@ namespace Telerik.WinControls.UI
             for (int i = 0; i < rows.Count; i++)
                 if (i != pos && rows[i].Visible != show[i]) rows[i].Visible = show[i];
             if (pos < 0 || rows[pos].Visible == show[pos]) return;
-            if (!show[pos]) cm.Position = show.IndexOf(true) >= 0 ? show.IndexOf(true) : (pos + 1) % rows.Count;
+            int stays = show.IndexOf(true);
+            if (!show[pos]) cm.Position = stays >= 0 ? stays : (pos + 1) % rows.Count;
             try { rows[pos].Visible = show[pos]; } catch (InvalidOperationException) { }
         }
 
