@@ -116,6 +116,7 @@ public class CourierLibraryTests
             Pole<RadMaskedEditBox>(f, "radMaskedWaga").Text = "3,75";
             Pole<RadCheckBox>(f, "radCheckSAT").Checked = true;
             Pole<RadDropDownList>(f, "radDropFormatPotwierdzenia").SelectedIndex = 1;
+            Pole<RadSpinEditor>(f, "radSpinIleKopiiEt").Value = 3;
             Assert.Empty(Komunikaty(() => Pole<RadButton>(f, "radButton1").PerformClick()));
             Assert.False(f.Visible);
         }
@@ -125,7 +126,7 @@ public class CourierLibraryTests
         Assert.Equal(3.75m, s.Paczka_Waga_Wartosc);
         Assert.True(s.Uslugi_SAT_Checked_GLS);
         Assert.Equal("condensed", s.FormatWydrukuPotwierdzenia_GLS);
-        Assert.Equal(2, s.DomyslnaDrukarkaEtykiet.Copies);
+        Assert.Equal(3, s.DomyslnaDrukarkaEtykiet.Copies);
 
         using (var f = new UstawieniaGLS())
         {

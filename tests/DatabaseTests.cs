@@ -50,7 +50,7 @@ public class DatabaseTests
         Assert.Equal(new[] { 1.5m, 2m }, p.Paczki.Select(x => x.Weight));
         Assert.Equal("R2", p.Paczki[1].Reference);
         Assert.Equal("FS 1/2024|Ostrożnie|glsdemo", p.Referencje + "|" + p.Uwagi + "|" + p.Identyfikacja.Login);
-        Assert.InRange(p.DataNadania, DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(5));
+        Assert.Equal(day, p.DataNadania);
         Assert.Equal(2, Shipment(id, day.Date)["IlePaczek"]);
         Assert.False(DB_GLS.ZapiszObrazEtykiety(Cs, id + 1, label, false));
         Assert.True(DB_GLS.UsunPrzesykle(Cs, id, false));

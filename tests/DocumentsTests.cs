@@ -63,6 +63,8 @@ public class DocumentsTests
         Pole<RadRadioButton>(f, "radReferencjeNrZewn").IsChecked = true;
         Pole<RadCheckBox>(f, "radPaczkaDziel").Checked = true;
         Pole<RadCheckBox>(f, "radAkcjaFlaga").Checked = true;
+        Pole<RadCheckBox>(f, "radAkcjaKategoria").Checked = true;
+        Pole<RadCheckBox>(f, "radAkcjaKategoria").Checked = false;
         Wybierz(Pole<RadDropDownList>(f, "radAkcjaFlagaId"), 2);
         Wywolaj(f, "radZapisz_Click");
 

@@ -102,8 +102,11 @@ public class ProgramTests
                 Assert.StartsWith("SprawdzDB(): Błąd:Brak skryptu i-KurierGLS.bin", Assert.Single(Okna(() => Wywolaj(g, "UruchomSubiekt"))));
                 Assert.Equal(zalogowany, Pole<bool>(g, "_isConnected"));
                 Assert.Equal("Serwer: 127.0.0.1,1433, Baza: Nexo_Demo, Użytkownik: Jan Kowalski", Pole<RadLabelElement>(g, "radLabelStatus").Text);
+                Assert.Empty(Okna(() => Wywolaj(g, "UstawKontrolki")));
                 Wywolaj(g, "Wyloguj");
                 Assert.False(NexoHelperClass.Core.NexoHelperClass.CzySferaUruchomiona());
+                Assert.Equal("Połącz", Pole<RadMenuItem>(g, "radMenuPolacz").Text);
+                Assert.False(Pole<RadPageView>(g, "radPageView1").Enabled);
             }
         }
     }

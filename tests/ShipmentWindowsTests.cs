@@ -134,6 +134,10 @@ public class ShipmentWindowsTests : IDisposable
         Assert.Equal("karton", w.Paczki.Single().Reference);
         Assert.Equal(new[] { "Firma Testowa", "Warszawa" }, new[] { w.Odbiorca.Name1, w.Odbiorca.City });
         Assert.Equal(2.5m, w.Paczki.Single().Weight);
+
+        var konta = new ctrIdentyfikacjaGLS(w.Identyfikacja.id_user) { UstawConnectionString = ConStr };
+        konta.ZasilListe();
+        Assert.Equal(w.Identyfikacja.ID, konta.DajIdentyfikacje.ID);
     }
 
     [Fact]

@@ -175,6 +175,7 @@ namespace i_KurierGLS
                                 Odbiorca.Phone = Telefon.Value.ToString();
                                 Odbiorca.Contact = Email.Value.ToString();
                                 Odbiorca.Street = Adres.Value.ToString();
+                                Odbiorca.CountryCode = Kraj.Value.ToString();
 
 
                             }
@@ -257,10 +258,10 @@ namespace i_KurierGLS
                         _id_przesylki = id.id;
                         //otrzymanie etykiety z danymi przesyłki
 
-                        glspoland.DocLabels doklabels = GLS.PobierzEtykietyPrzesylki(id.id, Settings.Default.FormatWydrukuPrzesylki_GLS);
+                        glspoland.DocLabels doklabels = id.id > 0 ? GLS.PobierzEtykietyPrzesylki(id.id, Settings.Default.FormatWydrukuPrzesylki_GLS) : null;
                         //otrzymanie dodatkowych danych o przesyłce
 
-                        glspoland.Consign _DaneWtorzonejPrzesylki = GLS.PobierzDanePrzesylki(id.id);
+                        glspoland.Consign _DaneWtorzonejPrzesylki = id.id > 0 ? GLS.PobierzDanePrzesylki(id.id) : null;
 
                         if (id.id > 0)
                         {
@@ -282,7 +283,7 @@ namespace i_KurierGLS
                                     _NrListu = paczka.number;
                                 }
 
-                                DB_GLS.ZapiszPaczke(sConStr, id.id, iNrPaczki, paczka.number, Convert.ToDecimal(paczka.weight.Replace(".", ",")), paczka.reference, true);
+                                DB_GLS.ZapiszPaczke(sConStr, id.id, iNrPaczki, paczka.number, decimal.Parse(paczka.weight.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture), paczka.reference, true);
                                 iNrPaczki++;
 
                             }
@@ -416,10 +417,10 @@ namespace i_KurierGLS
                     _id_przesylki = id.id;
                     //otrzymanie etykiety z danymi przesyłki
 
-                    glspoland.DocLabels doklabels = GLS.PobierzEtykietyPrzesylki(id.id, Settings.Default.FormatWydrukuPrzesylki_GLS);
+                    glspoland.DocLabels doklabels = id.id > 0 ? GLS.PobierzEtykietyPrzesylki(id.id, Settings.Default.FormatWydrukuPrzesylki_GLS) : null;
                     //otrzymanie dodatkowych danych o przesyłce
 
-                    glspoland.Consign _DaneWtorzonejPrzesylki = GLS.PobierzDanePrzesylki(id.id);
+                    glspoland.Consign _DaneWtorzonejPrzesylki = id.id > 0 ? GLS.PobierzDanePrzesylki(id.id) : null;
 
                     if (id.id > 0)
                     {
@@ -442,7 +443,7 @@ namespace i_KurierGLS
                                 _NrListu = paczka.number;
                             }
 
-                            DB_GLS.ZapiszPaczke(sConStr, id.id, iNrPaczki, paczka.number, Convert.ToDecimal(paczka.weight.Replace(".", ",")), paczka.reference, true);
+                            DB_GLS.ZapiszPaczke(sConStr, id.id, iNrPaczki, paczka.number, decimal.Parse(paczka.weight.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture), paczka.reference, true);
                             iNrPaczki++;
 
                         }
@@ -480,7 +481,7 @@ namespace i_KurierGLS
                     }
                     else
                     {
-                        System.Windows.Forms.MessageBox.Show(string.Format("{0}", "umlfStatus"), "Komunikat nieudanej wysyłki.");
+                        System.Windows.Forms.MessageBox.Show(string.Format("Nie zarejestrowano przesyłki.\nNumer: {0}.", id.id), "Komunikat nieudanej wysyłki.");
                     }
 
                     GLS.Logout();
@@ -492,6 +493,9 @@ namespace i_KurierGLS
             }
             catch (Exception x)
             {
+                // A failure after Login skips the Logout above, so the session is closed here.
+                // With no session open, Logout throws and that is ignored.
+                try { GLS.Logout(); } catch (Exception) { }
                 System.Windows.Forms.MessageBox.Show(string.Format("{0}\n{1}", x.Message, x.StackTrace), "Komunikat błędu wysyłki.");
             }
             return bWyslij;

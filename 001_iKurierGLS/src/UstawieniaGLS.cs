@@ -172,7 +172,9 @@ namespace i_KurierGLS
                 i_KurierGLS.Properties.Settings.Default.CzyWydrukPotwierdzeniaPoZapisie_GLS = radCheckAutoWydrPot.Checked;
 
                 // Whatever the two dialogs currently hold is stored: either what was loaded at
-                // start or what the user last confirmed with OK.
+                // start or what the user last confirmed with OK, with the copy counts shown.
+                printDialog1.PrinterSettings.Copies = (short)radSpinIleKopiiEt.Value;
+                printDialog2.PrinterSettings.Copies = (short)radSpinIleKopiiPotw.Value;
                 i_KurierGLS.Properties.Settings.Default.DomyslnaDrukarkaEtykiet = printDialog1.PrinterSettings;
                 i_KurierGLS.Properties.Settings.Default.DomyslnaDrukarkaPotwierdzen = printDialog2.PrinterSettings;
                 // The selected entry's text is stored, so it must match one of the entries listed

@@ -315,8 +315,8 @@ namespace i_KurierGLS
                 case "err_cons_srv_exc_rec_street_empty": Zwrot = "Usługa EXC - Ulica odbiorcy jest pusta."; break;
                 // błąd 68: EXCReceiverCountryInvalid : Usługa EXC - Kod kraju odbiorcy jest nieprawidłowy.
                 case "err_cons_srv_exc_rec_country_code_is_invalid": Zwrot = "Usługa EXC - Kod kraju odbiorcy jest nieprawidłowy."; break;
-                // błąd 69: EXCReceiverZipCodeEmpty : Usługa EXC - Kod pocztowy odbiorcy jest pusty.
-                case "err_cons_srv_exc_rec_zipcode_is_invalid": Zwrot = "Usługa EXC - Kod pocztowy odbiorcy jest pusty."; break;
+                // błąd 69: EXCReceiverZipCodeInvalid : Usługa EXC - Kod pocztowy odbiorcy jest nieprawidłowy.
+                case "err_cons_srv_exc_rec_zipcode_is_invalid": Zwrot = "Usługa EXC - Kod pocztowy odbiorcy jest nieprawidłowy."; break;
                 // błąd 70: EXCReceiverZipCodeDontFit : Usługa EXC - Kod pocztowy odbiorcy nie odpowiada podanej nazwie miejscowości odbiorcy.
                 case "err_cons_srv_exc_rec_zipcode_does_not_correspond_to_city_name": Zwrot = "Usługa EXC - Kod pocztowy odbiorcy nie odpowiada podanej nazwie miejscowości odbiorcy."; break;
                 // błąd 71: EXCReceiverZipCodeWrongFormat : Usługa EXC - Format kod pocztowego odbiorcy jest nieprawidłowy.
@@ -384,9 +384,9 @@ namespace i_KurierGLS
             }
             catch (System.Web.Services.Protocols.SoapException _ex)
             {
-                // Besides the code, the fault Detail is added to the message. When the fault
-                // carries no detail, string.Format writes that part as empty text.
-                throw new Exception(string.Format("adePickup_Create:\n{0}\n{1}", _ex.Code, _ex.Detail));
+                // Besides the code, the text of the fault Detail is added to the message. When the
+                // fault carries no detail, string.Format writes that part as empty text.
+                throw new Exception(string.Format("adePickup_Create:\n{0}\n{1}", _ex.Code, _ex.Detail?.InnerText));
             }
         }
 

@@ -17,6 +17,7 @@ namespace i_KurierGLS
         public ctrIdentyfikacjaGLS(int id_usera)
             : this()
         {
+            this.id_usera = id_usera;
         }
 
         /// <summary>

@@ -856,7 +856,7 @@ namespace i_KurierGLS
                             {
                                 Identyfikacja = new _IdentyfikacjaGLS(Convert.ToInt32(przesylka["id_wysylajacego"]), conStr),
                                 Paczki = new List<_DanePaczkiGLS>(paczki),
-                                DataNadania = Convert.ToDateTime(przesylka["DataRejestracji"]),
+                                DataNadania = Convert.ToDateTime(przesylka["DataNadania"]),
                                 Nadawca = new _DaneAdresoweGLS()
                                 {
                                     Name1 = adresNad[0],

@@ -15,9 +15,8 @@ namespace PomocneGLS
     {
         /// <summary>
         /// Applies each enabled follow-up action to document id_dok in a fixed order; sWartosc is
-        /// the parcel number, sTyp is passed through only to Dokument_UstawPW. Any exception from
-        /// any action is swallowed here, so a failing action stops the ones after it without the
-        /// caller being told.
+        /// the parcel number, sTyp is passed through only to Dokument_UstawPW. An exception from
+        /// any action stops the ones after it and is shown to the user.
         /// </summary>
         public static void WykonajAkcje(string sConStr, int id_dok, string sTyp, string sWartosc, int id_u, ParametryPrzesylkiGLS p)
         {
@@ -34,8 +33,9 @@ namespace PomocneGLS
                 if (p.akcjaPW) NexoHelperClass.Core.NexoHelperClass.Dokument_UstawPW(id_dok, sTyp, p.akcjaPole, p.akcjaPoleDopiszNr ? sWartosc : p.akcjaPoleWartosc, true); 
                 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "WykonajAkcje");
             }
             
         }

@@ -75,7 +75,7 @@ namespace i_KurierGLS_Nexo {
         private void ZasilKontrolki() {
             try {
                 // Nothing is loaded while disconnected. Any exception stops filling the remaining
-                // controls without a message.
+                // controls and is shown.
                 if (_isConnected) {
                     string sConStr = DlaNexo.Pomocne.Deszyfruj(Default.StringPolaczenia);
                     // LogonUser decrypts to '|'-separated fields, with field 0 the numeric user
@@ -95,7 +95,8 @@ namespace i_KurierGLS_Nexo {
 
                     ctrPrzesylkiGLS1.Wyswietl(sConStr, id, -1);
                 }
-            } catch (Exception) {
+            } catch (Exception ex) {
+                RadMessageBox.Show(this, string.Format("Błąd:{0}\nŚlad:{1}", ex.Message, ex.StackTrace), "ZasilKontrolki()", MessageBoxButtons.OK, RadMessageIcon.Error);
             }
         }
         /// <summary>
@@ -232,9 +233,10 @@ namespace i_KurierGLS_Nexo {
                 NexoHelperClass.Core.NexoHelperClass.ZakonczSfere();
             } catch (Exception) {
             }
-            // Status and flag are reset even if ending the session threw.
+            // Status, flag, menu and pages are reset even if ending the session threw.
             radLabelStatus.Text = "Brak połączenia";
             _isConnected = false;
+            UstawKontrolki();
         }
         private void ZakonczPolaczenieDB() {
             try {
@@ -340,19 +342,23 @@ namespace i_KurierGLS_Nexo {
             string sConStr = DlaNexo.Pomocne.Deszyfruj(Default.StringPolaczenia);
             Parametry p = new Parametry(sConStr, _isConnected);
             p.ShowDialog();
+            p.Dispose();
         }
         private void radMenuItemParametryDlaPrzesylki_Click(object sender, EventArgs e) {
             string sConStr = DlaNexo.Pomocne.Deszyfruj(Default.StringPolaczenia);
             ParametryDlaPrzesylkiGLS p = new ParametryDlaPrzesylkiGLS(sConStr, _isConnected);
             p.ShowDialog();
+            p.Dispose();
         }
         private void radMenuItemParametryUstawienia_Click(object sender, EventArgs e) {
             UstawieniaGLS p = new UstawieniaGLS();
             p.ShowDialog();
+            p.Dispose();
         }
         private void radMenuOProgramie_Click(object sender, EventArgs e) {
             DlaNexo.About p = new DlaNexo.About(_LicencjaDla, string.Format("{0} {1}", Default.Nazwa, Default.Wersja), Default.DaneDystrybutora);
             p.ShowDialog();
+            p.Dispose();
         }
         private void radMenuPolaczenie_Click(object sender, EventArgs e) {
             // Only a change of the stored connection string triggers a reconnect. Changing just

@@ -65,8 +65,9 @@ namespace i_KurierGLS_Nexo
         {
             i_KurierGLS.UstawieniaGLS f = new i_KurierGLS.UstawieniaGLS();
             // Modal, so this window waits until the courier settings window closes; its result is
-            // ignored.
+            // ignored, and the closed window is released.
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void Parametry_Load(object sender, EventArgs e)

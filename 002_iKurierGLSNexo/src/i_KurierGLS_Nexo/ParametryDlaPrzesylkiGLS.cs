@@ -224,6 +224,7 @@ namespace i_KurierGLS_Nexo
                     radEmailPW.IsChecked = p.emailPW;
                     radEmailPole.Text = p.emailPole;
 
+                    radPobranieKwotaPobrania.IsChecked = p.pobranieKwotaPobrania;
                     radPobranieDoZaplaty.IsChecked = p.pobranieKwotaDoZaplaty;
                     radPobranieKredyt.IsChecked = p.pobranieKwotaKredyt;
                     radPobranieKategoria.IsChecked = p.pobranieKategoria;
@@ -243,6 +244,7 @@ namespace i_KurierGLS_Nexo
                     radPobranieTwSymbol.Text = p.pobraniePozycjaSymbolZawiera;
                     radPobranieTwNazwa.Text = p.pobraniePozycjaNazwaZawiera;
 
+                    radKPPobierzKwotaPobrania.IsChecked = p.kwotaPobraniaKwotaPobrania;
                     radKPPobierzKwotaKredytu.IsChecked = p.kwotaPobraniaKwotaKredyt;
                     radKPPobierzKwotaDoZaplaty.IsChecked = p.kwotaPobraniaKwotaDoZaplaty;
                     radKPPobierzPW.IsChecked = p.kwotaPobraniaPW;
@@ -279,9 +281,8 @@ namespace i_KurierGLS_Nexo
                     // checkbox when it becomes checked. The action values that follow can then be
                     // applied over it.
                     radAkcjaBrak.IsChecked = p.akcjaBrak;
-                    // Every action handler writes radAkcjaBrak as the negation of its own box.
-                    // After this block, radAkcjaBrak reflects the last action box whose state
-                    // actually changed, not all of them.
+                    // Every action handler sets radAkcjaBrak only when no action box is checked, so
+                    // after this block it reflects all of them.
                     radAkcjaNumerPrzesylkiDokument.IsChecked = p.akcjaNumerPrzesylkiNaDokumencie;
                     radAkcjaSposobDostawy.IsChecked = p.akcjaSposobDostawy;
                     radAkcjaSposobDostawyId.SelectedItem = radAkcjaSposobDostawyId.Items.FirstOrDefault(z => Convert.ToInt32(z.Value) == p.akcjaSposobDostawyId);
@@ -506,6 +507,15 @@ namespace i_KurierGLS_Nexo
             }
         }
 
+        /// <summary>
+        /// Whether any of the five action boxes is checked.
+        /// </summary>
+        private bool CzyAkcja()
+        {
+            return radAkcjaNumerPrzesylkiDokument.IsChecked || radAkcjaSposobDostawy.IsChecked || radAkcjaKategoria.IsChecked
+                || radAkcjaFlaga.IsChecked || radAkcjaPW.IsChecked;
+        }
+
         private void radAkcjaPW_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
             // This also re-syncs the delivery-method list with the radAkcjaSposobDostawy box,
@@ -514,34 +524,33 @@ namespace i_KurierGLS_Nexo
             radAkcjaPole.Enabled = radAkcjaPW.IsChecked;
             radAkcjaPoleWartosc.Enabled = radAkcjaPW.IsChecked;
             radAkcjaPoleUstawNr.Enabled = radAkcjaPW.IsChecked;
-            // Checking this box clears radAkcjaBrak. Unchecking it sets radAkcjaBrak, which
-            // through radAkcjaBrak_ToggleStateChanged then unchecks every other action box as
-            // well.
-            radAkcjaBrak.IsChecked = !radAkcjaPW.IsChecked;
+            // Checking this box clears radAkcjaBrak. Unchecking it sets radAkcjaBrak only when no
+            // other action box stays checked.
+            radAkcjaBrak.IsChecked = !CzyAkcja();
         }
 
         private void radAkcjaKategoria_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
             radAkcjaKategoriaId.Enabled = radAkcjaKategoria.IsChecked;
-            radAkcjaBrak.IsChecked = !radAkcjaKategoria.IsChecked;
+            radAkcjaBrak.IsChecked = !CzyAkcja();
         }
 
         private void radAkcjaFlaga_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
             radAkcjaFlagaId.Enabled = radAkcjaFlaga.IsChecked;
             radAkcjaFlagaUstawOpis.Enabled = radAkcjaFlaga.IsChecked;
-            radAkcjaBrak.IsChecked = !radAkcjaFlaga.IsChecked;
+            radAkcjaBrak.IsChecked = !CzyAkcja();
         }
 
         private void radAkcjaSposobDostawy_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
             radAkcjaSposobDostawyId.Enabled = radAkcjaSposobDostawy.IsChecked;
-            radAkcjaBrak.IsChecked= !radAkcjaSposobDostawy.IsChecked;
+            radAkcjaBrak.IsChecked = !CzyAkcja();
         }
 
         private void radAkcjaNumerPrzesylkiDokument_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
-            radAkcjaBrak.IsChecked = !radAkcjaNumerPrzesylkiDokument.IsChecked;
+            radAkcjaBrak.IsChecked = !CzyAkcja();
 
         }
 
