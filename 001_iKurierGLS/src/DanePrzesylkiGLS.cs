@@ -256,15 +256,16 @@ namespace i_KurierGLS
                         //wysłanie przesyłki do bazy GLS
                         glspoland.ConsignID id = GLS.DodajPrzesylke(consign, false);
                         _id_przesylki = id.id;
-                        //otrzymanie etykiety z danymi przesyłki
-
-                        glspoland.DocLabels doklabels = id.id > 0 ? GLS.PobierzEtykietyPrzesylki(id.id, Settings.Default.FormatWydrukuPrzesylki_GLS) : null;
-                        //otrzymanie dodatkowych danych o przesyłce
-
-                        glspoland.Consign _DaneWtorzonejPrzesylki = id.id > 0 ? GLS.PobierzDanePrzesylki(id.id) : null;
 
                         if (id.id > 0)
                         {
+                            //otrzymanie etykiety z danymi przesyłki
+
+                            glspoland.DocLabels doklabels = GLS.PobierzEtykietyPrzesylki(id.id, Settings.Default.FormatWydrukuPrzesylki_GLS);
+                            //otrzymanie dodatkowych danych o przesyłce
+
+                            glspoland.Consign _DaneWtorzonejPrzesylki = GLS.PobierzDanePrzesylki(id.id);
+
                             if (!DB_GLS.ZapiszPrzesylke(sConStr, id.id, Identyfikacja.ID, DataNadania, przesylka.Paczki.Count, _weight, Nadawca.ZapiszDane("|"), Odbiorca.ZapiszDane("|"), _DaneWtorzonejPrzesylki.srv_ade.ToString(), przesylka.Uslugi.COD, przesylka.Uslugi.EXW, przesylka.Uslugi.ROD, przesylka.Uslugi.POD, przesylka.Uslugi.DAW, przesylka.Uslugi.S10, przesylka.Uslugi.S12, przesylka.Uslugi.SAT, przesylka.Uslugi.OW, przesylka.Uslugi.KwotaPobrania, przesylka.Referencje, przesylka.Uwagi, false))
                             {
                                 throw new Exception(string.Format("Nie udało się zapisać przesyłki {0}", id.id));
@@ -415,15 +416,16 @@ namespace i_KurierGLS
                     //wysłanie przesyłki do bazy GLS
                     glspoland.ConsignID id = GLS.DodajPrzesylke(consign, false);
                     _id_przesylki = id.id;
-                    //otrzymanie etykiety z danymi przesyłki
-
-                    glspoland.DocLabels doklabels = id.id > 0 ? GLS.PobierzEtykietyPrzesylki(id.id, Settings.Default.FormatWydrukuPrzesylki_GLS) : null;
-                    //otrzymanie dodatkowych danych o przesyłce
-
-                    glspoland.Consign _DaneWtorzonejPrzesylki = id.id > 0 ? GLS.PobierzDanePrzesylki(id.id) : null;
 
                     if (id.id > 0)
                     {
+                        //otrzymanie etykiety z danymi przesyłki
+
+                        glspoland.DocLabels doklabels = GLS.PobierzEtykietyPrzesylki(id.id, Settings.Default.FormatWydrukuPrzesylki_GLS);
+                        //otrzymanie dodatkowych danych o przesyłce
+
+                        glspoland.Consign _DaneWtorzonejPrzesylki = GLS.PobierzDanePrzesylki(id.id);
+
                         if (!DB_GLS.ZapiszPrzesylke(sConStr, id.id, Identyfikacja.ID, DataNadania, przesylka.Paczki.Count, _weight, Nadawca.ZapiszDane("|"), Odbiorca.ZapiszDane("|"), _DaneWtorzonejPrzesylki.srv_ade.ToString(), przesylka.Uslugi.COD, przesylka.Uslugi.EXW, przesylka.Uslugi.ROD, przesylka.Uslugi.POD, przesylka.Uslugi.DAW, przesylka.Uslugi.S10, przesylka.Uslugi.S12, przesylka.Uslugi.SAT, przesylka.Uslugi.OW, przesylka.Uslugi.KwotaPobrania, przesylka.Referencje, przesylka.Uwagi, false))
                         {
                             throw new Exception(string.Format("Nie udało się zapisać przesyłki {0}", id.id));
